@@ -165,6 +165,8 @@ namespace 田字格
 			// mismatch means the font is missing and printing is refused.
 			if(txtFont.Name==this.cboFont.Text)
 			{
+			// Mono's preview control leaves its own print controller on the document.
+			docToPrint.PrintController=new StandardPrintController();
 			docToPrint.Print();
 			}
 			else
@@ -195,6 +197,9 @@ namespace 田字格
 				this.nudLineNum.Value =3;
 			}
 			this.CharCount =txtText.Text.Length;
+			this.xc=(int)this.nudLeft.Value;
+			this.yc=(int)this.nudTop.Value;
+			this.w=this.h=(int)this.nudG.Value;
 			// Rows is the character count divided by the columns, rounded up, e.g. 11 characters
 			// in 5 columns give 3 rows.
 			if(this.CharCount%inCol==0)
