@@ -88,9 +88,8 @@ namespace 田字格
 		//窗体加载
 		private void Form1_Load(object sender, System.EventArgs e)
 		{
-			// The help page is loaded from the current working directory, which may differ from
-			// the program folder.
-			wbrHelp.Url = new Uri("file:///"+ Directory.GetCurrentDirectory(  )+ "/Help.htm");
+			// The help page is loaded from the program folder, wherever the program is started from.
+			wbrHelp.Url = new Uri(Path.Combine(Application.StartupPath, "Help.htm"));
 		}
 
 		#region 页面打印
