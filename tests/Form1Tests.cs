@@ -107,6 +107,10 @@ namespace 田字格.Tests
 			Assert.Contains(Enumerable.Range(171,90),x=>Dark(page,x,160));
 			Assert.False(Dark(page,250,190) || Dark(page,60,180) || Dark(page,280,180) || Dark(page,250,210));
 			Assert.Same(this.Get<PrintDocument>("docToPrint"),this.Get<PrintPreviewControl>("prvMain").Document);
+			// Two rows: the second band has its own solid border and dashed lines.
+			page=this.Preview("永字八法田字格",true);
+			Assert.True(Enumerable.Range(71,198).All(x=>Dark(page,x,200)) && Dark(page,250,360));
+			Assert.Contains(Enumerable.Range(171,90),x=>Dark(page,x,280));
 		}
 
 		[Fact]

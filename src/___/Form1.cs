@@ -127,12 +127,13 @@ namespace 田字格
 			e.Graphics.DrawLine (Pens.Black,x1, Y1, x4+w, Y1);
 
 			//虚线画横线
-			for(int i=0;i<=(LinesNum-2);i++)
+			for(int i=0;Y1+h<Y2;i++)
 			{
 				// Y1 is a field, so this loop leaves it moved down; it is set again from yc at the
-				// start of every page.
+				// start of every page. Every row of characters gets LinesNum lines, and the line
+				// between two rows is solid.
 				Y1+=h;
-				e.Graphics.DrawLine (LPen,x1, Y1, x4+w, Y1);
+				e.Graphics.DrawLine ((i+1)%LinesNum==0?Pens.Black:LPen,x1, Y1, x4+w, Y1);
 			}
 			// The closing solid line uses Y2, not the running Y1, so the bottom edge stays at the
 			// computed grid height.
@@ -151,6 +152,9 @@ namespace 田字格
 				e.Graphics.DrawLine(LPen,x1,y1,x1,y4+h);
 			}
 			}
+			txtFont.Dispose();
+			brush.Dispose();
+			LPen.Dispose();
 		}
 		#endregion
 
@@ -172,6 +176,7 @@ namespace 田字格
 			{
 				MessageBox.Show(FileNotExist,"",MessageBoxButtons.OK,MessageBoxIcon.None);
 			}
+			txtFont.Dispose();
 		}
 		#endregion
 
